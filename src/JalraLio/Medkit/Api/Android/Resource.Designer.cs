@@ -1,0 +1,3 @@
+namespace JalraLio.Medkit.Api.Android {
+	public class Resource : global::_Microsoft.Android.Resource.Designer.Resource {}
+}
