@@ -19,20 +19,20 @@ namespace IO.Jalralio.Medkit.Api.Models
             get { return _members_io_jalralio_medkit_api_models_DefaultConnection.JniPeerType.PeerReference.Handle; }
         }
 
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         public override JniPeerMembers JniPeerMembers {
-            [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
             [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
             get { return _members_io_jalralio_medkit_api_models_DefaultConnection; }
         }
 
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         protected override IntPtr ThresholdClass {
-            [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
             [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
             get { return _members_io_jalralio_medkit_api_models_DefaultConnection.JniPeerType.PeerReference.Handle; }
         }
 
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         protected override global::System.Type ThresholdType {
-            [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
             [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
             get { return _members_io_jalralio_medkit_api_models_DefaultConnection.ManagedPeerType; }
         }
@@ -69,7 +69,6 @@ namespace IO.Jalralio.Medkit.Api.Models
             return JNIEnv.ToLocalJniHandle (__this.Connect ());
         }
 
-        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::IO.Jalralio.Medkit.Api.Utils.Command Connect ()
         {
@@ -102,7 +101,6 @@ namespace IO.Jalralio.Medkit.Api.Models
             return JNIEnv.ToLocalJniHandle (__this.Disconnect ());
         }
 
-        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
         public unsafe global::IO.Jalralio.Medkit.Api.Utils.Command Disconnect ()
         {

@@ -18,7 +18,7 @@ namespace IO.Jalralio.Medkit.Api.Models.Analyzes {
 	/// <para>param: ascorbicAcid Value of ascorbic acid. Can be one of [Negative, Positive]</para>
 	/// </summary>
 	[global::Android.Runtime.Register ("io/jalralio/medkit/api/models/analyzes/UrineStripAnalysis", DoNotGenerateAcw=true)]
-	public sealed class UrineStripAnalysis : global::IO.Jalralio.Medkit.Api.Models.Analyzes.Analysis {
+	public sealed class UrineStripAnalysis : global::IO.Jalralio.Medkit.Api.Models.Analysis {
 
 		internal static new IntPtr class_ref {
 			get {
