@@ -305,3 +305,117 @@ public abstract class MedDevice : global::Java.Lang.Object {
 	}
 
 }
+
+/// <summary>
+/// Concrete wrapper used when Java hands over a MedDevice whose managed subclass is unknown. It is
+/// registered under the same Java name and forwards every abstract member to Java.
+/// </summary>
+[global::Android.Runtime.Register ("io/jalralio/medkit/api/models/MedDevice", DoNotGenerateAcw=true)]
+internal class MedDeviceInvoker : global::IO.Jalralio.Medkit.Api.Models.MedDevice {
+	static readonly JniPeerMembers _members = new XAPeerMembers ("io/jalralio/medkit/api/models/MedDevice", typeof (MedDeviceInvoker));
+
+	public MedDeviceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get { return _members; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override global::System.Type ThresholdType {
+		get { return _members.ManagedPeerType; }
+	}
+
+	public override unsafe string Address {
+		[Register ("getAddress", "()Ljava/lang/String;", "GetGetAddressHandler")]
+		get {
+			const string __id = "getAddress.()Ljava/lang/String;";
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+	}
+
+	public override unsafe global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? AdvertismentData {
+		[Register ("getAdvertismentData", "()Ljava/util/Map;", "GetGetAdvertismentDataHandler")]
+		get {
+			const string __id = "getAdvertismentData.()Ljava/util/Map;";
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			return global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+		[Register ("setAdvertismentData", "(Ljava/util/Map;)V", "GetSetAdvertismentData_Ljava_util_Map_Handler")]
+		set {
+			const string __id = "setAdvertismentData.(Ljava/util/Map;)V";
+			IntPtr native_value = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (value);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_value);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_value);
+				global::System.GC.KeepAlive (value);
+			}
+		}
+	}
+
+	public override unsafe string Model {
+		[Register ("getModel", "()Ljava/lang/String;", "GetGetModelHandler")]
+		get {
+			const string __id = "getModel.()Ljava/lang/String;";
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+	}
+
+	public override unsafe string Name {
+		[Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
+		get {
+			const string __id = "getName.()Ljava/lang/String;";
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+	}
+
+	public override unsafe global::Java.Lang.Integer? Rssi {
+		[Register ("getRssi", "()Ljava/lang/Integer;", "GetGetRssiHandler")]
+		get {
+			const string __id = "getRssi.()Ljava/lang/Integer;";
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+		[Register ("setRssi", "(Ljava/lang/Integer;)V", "GetSetRssi_Ljava_lang_Integer_Handler")]
+		set {
+			const string __id = "setRssi.(Ljava/lang/Integer;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (value);
+			}
+		}
+	}
+
+	public override unsafe global::IO.Jalralio.Medkit.Base.Extensions.ReusableScope Scope {
+		[Register ("getScope", "()Lio/jalralio/medkit/base/extensions/ReusableScope;", "GetGetScopeHandler")]
+		get {
+			const string __id = "getScope.()Lio/jalralio/medkit/base/extensions/ReusableScope;";
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::IO.Jalralio.Medkit.Base.Extensions.ReusableScope> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+	}
+
+	[Register ("setScope", "(Lio/jalralio/medkit/base/extensions/ReusableScope;)V", "GetSetScope_Lio_jalralio_medkit_base_extensions_ReusableScope_Handler")]
+	protected override unsafe void SetScope (global::IO.Jalralio.Medkit.Base.Extensions.ReusableScope value)
+	{
+		const string __id = "setScope.(Lio/jalralio/medkit/base/extensions/ReusableScope;)V";
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		} finally {
+			global::System.GC.KeepAlive (value);
+		}
+	}
+}
