@@ -85,12 +85,8 @@ internal static unsafe class Jvm {
 			java = File.ResolveLinkTarget (java, true)?.FullName ?? java;
 			home = Path.GetDirectoryName (Path.GetDirectoryName (java))!;
 		}
-		foreach (var lib in new[] { "lib/server/libjvm.so", "jre/lib/server/libjvm.so", "lib/amd64/server/libjvm.so", "lib/aarch64/server/libjvm.so" }) {
-			var path = Path.Combine (home, lib);
-			if (File.Exists (path))
-				return path;
-		}
-		throw new InvalidOperationException ($"no libjvm.so under {home}");
+		var path = Path.Combine (home, "lib/server/libjvm.so");
+		return File.Exists (path) ? path : throw new InvalidOperationException ($"no {path}");
 	}
 
 	// A pending Java exception is cleared and thrown as a managed Java.Lang.Throwable.

@@ -37,10 +37,6 @@ namespace Android.Runtime {
 		readonly JniArgumentValue value;
 
 		public JValue (IntPtr handle) => value = new JniArgumentValue (handle);
-		public JValue (IJavaObject? value) : this (value?.Handle ?? IntPtr.Zero) {}
-		public JValue (int value) => this.value = new JniArgumentValue (value);
-		public JValue (long value) => this.value = new JniArgumentValue (value);
-		public JValue (double value) => this.value = new JniArgumentValue (value);
 	}
 
 	public static unsafe class JNIEnv {
