@@ -160,8 +160,4 @@ class StandInScale(
         memory.clear()
         count
     }
-
-    /** The time set by the last syncTime, or null. */
-    val lastSyncedTime: Long?
-        get() = synchronized(lock) { syncedTime }
 }
