@@ -43,21 +43,11 @@ namespace Android.Runtime {
 	[Register ("java/util/HashMap", DoNotGenerateAcw=true)]
 	public class JavaDictionary<K, V> : Java.Lang.Object, IDictionary<K, V> {
 		const string Map = "java/util/Map";
-		static IntPtr get, put, containsKey, remove, size, clear, keySet, toArray, init;
+		static IntPtr get, put, containsKey, remove, size, clear, keySet, toArray;
 
-		public JavaDictionary () : base (New (), JniHandleOwnership.TransferLocalRef) {}
+		public JavaDictionary () : base (JNIEnv.CreateInstance ("java/util/HashMap", "()V"), JniHandleOwnership.TransferLocalRef) {}
 
 		public JavaDictionary (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		static unsafe IntPtr New ()
-		{
-			var cls = Jvm.FindClass ("java/util/HashMap");
-			init = init != IntPtr.Zero ? init : Jvm.GetMethodID (cls, "<init>", "()V");
-			var map = Jvm.AllocObject (cls);
-			Jvm.CallNonvirtualVoid (map, cls, init, null);
-			Jvm.DeleteLocalRef (cls);
-			return map;
-		}
 
 		public static IntPtr ToLocalJniHandle (IDictionary<K, V>? dictionary)
 		{
@@ -141,9 +131,9 @@ namespace Android.Runtime {
 	[Register ("java/util/ArrayList", DoNotGenerateAcw=true)]
 	public class JavaList : Java.Lang.Object, IEnumerable<Java.Lang.Object?> {
 		const string List = "java/util/List";
-		static IntPtr get, add, size, init;
+		static IntPtr get, add, size;
 
-		public JavaList () : base (New (), JniHandleOwnership.TransferLocalRef) {}
+		public JavaList () : base (JNIEnv.CreateInstance ("java/util/ArrayList", "()V"), JniHandleOwnership.TransferLocalRef) {}
 
 		public JavaList (IEnumerable items) : this ()
 		{
@@ -152,16 +142,6 @@ namespace Android.Runtime {
 		}
 
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		static unsafe IntPtr New ()
-		{
-			var cls = Jvm.FindClass ("java/util/ArrayList");
-			init = init != IntPtr.Zero ? init : Jvm.GetMethodID (cls, "<init>", "()V");
-			var list = Jvm.AllocObject (cls);
-			Jvm.CallNonvirtualVoid (list, cls, init, null);
-			Jvm.DeleteLocalRef (cls);
-			return list;
-		}
 
 		public static IntPtr ToLocalJniHandle (IEnumerable? items)
 		{

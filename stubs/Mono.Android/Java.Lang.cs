@@ -48,14 +48,7 @@ namespace Java.Lang {
 		public static T? GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 			=> GetObject<T> (handle, transfer);
 
-		public override unsafe string? ToString ()
-		{
-			if (handle == IntPtr.Zero)
-				return base.ToString ();
-			toString = toString != IntPtr.Zero ? toString : Jvm.Method ("java/lang/Object", "toString", "()Ljava/lang/String;");
-			return JNIEnv.GetString (Jvm.CallObject (handle, toString, null), JniHandleOwnership.TransferLocalRef);
-		}
-		static IntPtr toString;
+		public override string? ToString () => handle == IntPtr.Zero ? base.ToString () : Jvm.ToString (handle);
 
 		public void Dispose ()
 		{

@@ -97,10 +97,7 @@ internal static unsafe class Jvm {
 			return;
 		var t = ((delegate* unmanaged<IntPtr, IntPtr>) Fn [15]) (e);
 		((delegate* unmanaged<IntPtr, void>) Fn [17]) (e);
-		var cls = GetObjectClass (t);
-		var text = JNIEnv.GetString (CallObject (t, GetMethodID (cls, "toString", "()Ljava/lang/String;"), null), JniHandleOwnership.TransferLocalRef);
-		DeleteLocalRef (cls);
-		throw new Java.Lang.Throwable (text, t);
+		throw new Java.Lang.Throwable (ToString (t), t);
 	}
 
 	static IntPtr Ptr (string s) => Marshal.StringToCoTaskMemUTF8 (s);
@@ -221,13 +218,18 @@ internal static unsafe class Jvm {
 	}
 	static IntPtr getName;
 
+	internal static string? ToString (IntPtr o)
+	{
+		toString = toString != IntPtr.Zero ? toString : Method ("java/lang/Object", "toString", "()Ljava/lang/String;");
+		return JNIEnv.GetString (CallObject (o, toString, null), JniHandleOwnership.TransferLocalRef);
+	}
+	static IntPtr toString;
+
 	internal static int IdentityHash (IntPtr o)
 	{
 		if (system == IntPtr.Zero) {
-			identityHashCode = Method ("java/lang/System", "identityHashCode", "(Ljava/lang/Object;)I", true);
-			var c = FindClass ("java/lang/System");
-			system = NewGlobalRef (c);
-			DeleteLocalRef (c);
+			system = JNIEnv.FindClass ("java/lang/System");
+			identityHashCode = GetStaticMethodID (system, "identityHashCode", "(Ljava/lang/Object;)I");
 		}
 		var a = new Java.Interop.JniArgumentValue (o);
 		return CallStaticInt (system, identityHashCode, &a);
