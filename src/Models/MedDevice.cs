@@ -63,7 +63,6 @@ public abstract class MedDevice : global::Java.Lang.Object {
 		_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 	}
 
-#pragma warning disable 0169
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.jalralio.medkit.api.models']/class[@name='MedDevice']/method[@name='getAddress' and count(parameter)=0]"
 	static Delegate? cb_getAddress_GetAddress_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -88,7 +87,6 @@ public abstract class MedDevice : global::Java.Lang.Object {
 		get;
 	}
 
-#pragma warning disable 0169
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.jalralio.medkit.api.models']/class[@name='MedDevice']/method[@name='getAdvertismentData' and count(parameter)=0]"
 	static Delegate? cb_getAdvertismentData_GetAdvertismentData_Ljava_util_Map_;
 #pragma warning disable 0169
@@ -107,7 +105,6 @@ public abstract class MedDevice : global::Java.Lang.Object {
 	}
 #pragma warning restore 0169
 
-#pragma warning disable 0169
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.jalralio.medkit.api.models']/class[@name='MedDevice']/method[@name='setAdvertismentData' and count(parameter)=1 and parameter[1][@type='java.util.Map']]"
 	static Delegate? cb_setAdvertismentData_SetAdvertismentData_Ljava_util_Map__V;
 #pragma warning disable 0169
@@ -141,7 +138,6 @@ public abstract class MedDevice : global::Java.Lang.Object {
 		set;
 	}
 
-#pragma warning disable 0169
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.jalralio.medkit.api.models']/class[@name='MedDevice']/method[@name='getModel' and count(parameter)=0]"
 	static Delegate? cb_getModel_GetModel_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -165,7 +161,6 @@ public abstract class MedDevice : global::Java.Lang.Object {
 		get;
 	}
 
-#pragma warning disable 0169
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.jalralio.medkit.api.models']/class[@name='MedDevice']/method[@name='getName' and count(parameter)=0]"
 	static Delegate? cb_getName_GetName_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -189,7 +184,6 @@ public abstract class MedDevice : global::Java.Lang.Object {
 		get;
 	}
 
-#pragma warning disable 0169
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.jalralio.medkit.api.models']/class[@name='MedDevice']/method[@name='getRssi' and count(parameter)=0]"
 	static Delegate? cb_getRssi_GetRssi_Ljava_lang_Integer_;
 #pragma warning disable 0169
@@ -208,7 +202,6 @@ public abstract class MedDevice : global::Java.Lang.Object {
 	}
 #pragma warning restore 0169
 
-#pragma warning disable 0169
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.jalralio.medkit.api.models']/class[@name='MedDevice']/method[@name='setRssi' and count(parameter)=1 and parameter[1][@type='java.lang.Integer']]"
 	static Delegate? cb_setRssi_SetRssi_Ljava_lang_Integer__V;
 #pragma warning disable 0169
@@ -241,7 +234,6 @@ public abstract class MedDevice : global::Java.Lang.Object {
 		set;
 	}
 
-#pragma warning disable 0169
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.jalralio.medkit.api.models']/class[@name='MedDevice']/method[@name='getScope' and count(parameter)=0]"
 	static Delegate? cb_getScope_GetScope_Lio_jalralio_medkit_base_extensions_ReusableScope_;
 #pragma warning disable 0169
@@ -260,7 +252,6 @@ public abstract class MedDevice : global::Java.Lang.Object {
 	}
 #pragma warning restore 0169
 
-#pragma warning disable 0169
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.jalralio.medkit.api.models']/class[@name='MedDevice']/method[@name='setScope' and count(parameter)=1 and parameter[1][@type='io.jalralio.medkit.base.extensions.ReusableScope']]"
 	static Delegate? cb_setScope_SetScope_Lio_jalralio_medkit_base_extensions_ReusableScope__V;
 #pragma warning disable 0169
