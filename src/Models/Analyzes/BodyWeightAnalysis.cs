@@ -81,9 +81,7 @@ namespace IO.Jalralio.Medkit.Api.Models.Analyzes {
 				__args [6] = new JniArgumentValue ((water == null) ? IntPtr.Zero : ((global::Java.Lang.Object) water).Handle);
 				__args [7] = new JniArgumentValue ((fat == null) ? IntPtr.Zero : ((global::Java.Lang.Object) fat).Handle);
 				__args [8] = new JniArgumentValue ((muscle == null) ? IntPtr.Zero : ((global::Java.Lang.Object) muscle).Handle);
-				// The cast to Java.Lang.Object only changes which equality check runs; the null
-				// test still maps a missing visceral fat value to a JNI null like the other slots.
-				__args [9] = new JniArgumentValue ((global::Java.Lang.Object) visceralFat == null ? IntPtr.Zero : ((global::Java.Lang.Object) visceralFat).Handle);
+				__args [9] = new JniArgumentValue ((visceralFat == null) ? IntPtr.Zero : ((global::Java.Lang.Object) visceralFat).Handle);
 				// StartCreateInstance creates the Java object, and FinishCreateInstance runs after
 				// SetHandle so the managed peer is registered before the Java constructor logic
 				// completes. Swapping these steps leaves the Java side without a managed peer to
@@ -345,7 +343,7 @@ namespace IO.Jalralio.Medkit.Api.Models.Analyzes {
 				__args [6] = new JniArgumentValue ((water == null) ? IntPtr.Zero : ((global::Java.Lang.Object) water).Handle);
 				__args [7] = new JniArgumentValue ((fat == null) ? IntPtr.Zero : ((global::Java.Lang.Object) fat).Handle);
 				__args [8] = new JniArgumentValue ((muscle == null) ? IntPtr.Zero : ((global::Java.Lang.Object) muscle).Handle);
-				__args [9] = new JniArgumentValue ((global::Java.Lang.Object) visceralFat == null ? IntPtr.Zero : ((global::Java.Lang.Object) visceralFat).Handle);
+				__args [9] = new JniArgumentValue ((visceralFat == null) ? IntPtr.Zero : ((global::Java.Lang.Object) visceralFat).Handle);
 				// The call is nonvirtual and returns a new local reference, which the next line
 				// takes ownership of.
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
