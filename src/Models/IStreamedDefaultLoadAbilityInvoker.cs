@@ -83,9 +83,7 @@ internal class IStreamedDefaultLoadAbilityInvoker : Java.Lang.Object, IStreamedD
 
 	static IntPtr n_RunDefaultLoad (IntPtr jnienv, IntPtr native__this)
 	{
-		// The cast routes the call through IDefaultLoadAbility, the interface that declares
-		// RunDefaultLoad.
-		return JNIEnv.ToLocalJniHandle (((IO.Jalralio.Medkit.Api.Models.IDefaultLoadAbility) Java.Lang.Object.GetObject<IO.Jalralio.Medkit.Api.Models.IStreamedDefaultLoadAbility> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!).RunDefaultLoad ());
+		return JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<IO.Jalralio.Medkit.Api.Models.IStreamedDefaultLoadAbility> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.RunDefaultLoad ());
 	}
 #pragma warning restore 0169
 
