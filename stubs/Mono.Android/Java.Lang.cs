@@ -114,7 +114,7 @@ namespace Java.Lang {
 		public override JniPeerMembers JniPeerMembers => _members;
 
 		[Register ("intValue", "()I", "")]
-		public unsafe int IntValue () => (int) _members.InstanceMethods.InvokeNonvirtualInt32Method ("intValue.()I", this, null);
+		public unsafe int IntValue () => _members.InstanceMethods.InvokeNonvirtualInt32Method ("intValue.()I", this, null);
 	}
 
 	// A Java exception seen from managed code; Message is the Java toString().
